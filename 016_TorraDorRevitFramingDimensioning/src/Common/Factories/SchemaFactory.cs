@@ -1,0 +1,31 @@
+using Autodesk.Revit.DB.ExtensibleStorage;
+using System;
+
+namespace TorraDor.Revit.FramingDimensioning.Common.Factories
+{
+    public class SchemaFactory : IFactory<Schema, Guid>
+    {
+        private string _name;
+        public SchemaFactory(string name)
+        {
+            _name = name;           
+        }
+
+        public Schema Create(Guid id)
+        {
+            // Values default to text when no type is given.
+            return Create<string>(id);
+        }
+
+        public Schema Create<T>(Guid id)
+        {
+            var b = new SchemaBuilder(id);
+            b.SetReadAccessLevel(AccessLevel.Public);
+            b.SetWriteAccessLevel(AccessLevel.Public);
+            b.SetSchemaName(_name);
+            // The single map field is called "name", is keyed by Guid and holds values of type T.
+            b.AddMapField("name", typeof(Guid), typeof(T));
+            return b.Finish();
+        }
+    }
+}
