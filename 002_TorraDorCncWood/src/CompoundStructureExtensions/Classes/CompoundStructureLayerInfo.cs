@@ -1,0 +1,6 @@
+namespace TorraDor.CompoundStructureExtensions.Classes
+{
+    public class CompoundStructureLayerInfo
+    {
+    }
+}

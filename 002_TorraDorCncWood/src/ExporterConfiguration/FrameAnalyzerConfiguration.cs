@@ -1,0 +1,6 @@
+namespace TorraDor.CncWood.ExporterConfiguration
+{
+    public class FrameAnalyzerConfiguration
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TorraDor.Revit.FramingExtensions4D.Classes.Selection
+{
+    public class WallAndFrames
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TorraDor.CncWood.Service.CncDataFormat.Implementations.Btlx
+{
+    public class BtlxCutsManager
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TorraDor.CncWood.Service.CncDataFormat
+{
+    public class LayeredHostM
+    {
+    }
+}

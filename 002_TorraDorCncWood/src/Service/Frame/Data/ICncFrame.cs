@@ -1,0 +1,6 @@
+namespace TorraDor.CncWood.Service.Frame.Data
+{
+    public interface ICncFrame
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TorraDor.CncWood.Service.Frame.LayeredFrame.Parsed
+{
+    public interface IParsedHost
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TorraDor.Wpf.Controls
+{
+    /// <summary>
+    /// Made only by Preloader.Load, to load its library early.
+    /// </summary>
+    public class Preload
+    {
+    }
+}

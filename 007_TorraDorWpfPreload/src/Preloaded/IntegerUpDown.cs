@@ -1,0 +1,9 @@
+namespace Ac.WpfControls
+{
+    /// <summary>
+    /// Made only by Preloader.Load, to load its library early.
+    /// </summary>
+    public class IntegerUpDown
+    {
+    }
+}

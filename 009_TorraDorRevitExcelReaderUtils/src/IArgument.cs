@@ -1,0 +1,4 @@
+namespace TorraDor.Revit.ExcelReader.Utils;
+public interface IArgument<T> {
+    T Value { get; }
+}

@@ -1,0 +1,6 @@
+namespace TorraDor.Wpf.Styles
+{
+    public class CommonTheme : IThemeResources
+    {
+    }
+}

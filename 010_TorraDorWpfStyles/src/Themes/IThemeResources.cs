@@ -1,0 +1,9 @@
+namespace TorraDor.Wpf.Styles
+{
+    /// <summary>
+    /// The resources of one theme.
+    /// </summary>
+    public interface IThemeResources
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace TorraDor.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

@@ -1,0 +1,50 @@
+using System.Globalization;
+using System.Reflection;
+using System.Resources;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace Ac.Mui
+{
+    /// <summary>
+    /// Strings for the current language. An assembly's strings are its Strings.&lt;language&gt;.resx
+    /// files; English is the code's own text, so it has none.
+    /// </summary>
+    public static class Localization
+    {
+        public static string Language { get; set; } = "en";
+
+        /// <summary>
+        /// The string named mlCode among the assembly's strings for Language, else defaultValue.
+        /// </summary>
+        public static string GetString(Assembly assembly, string mlCode, string defaultValue = "")
+        {
+            var strings = new ResourceManager(assembly.GetName().Name + ".Strings", assembly)
+                .GetResourceSet(new CultureInfo(Language), true, false);
+            return strings?.GetString(mlCode) ?? defaultValue;
+        }
+
+        /// <summary>
+        /// Not inlined, so GetCallingAssembly returns the caller's assembly, whose strings are read.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static string GetString(string mlCode, string defaultValue = "") =>
+            GetString(Assembly.GetCallingAssembly(), mlCode, defaultValue);
+
+        /// <summary>
+        /// Gives the container and every control inside it the string named after the control, from
+        /// the strings of the container's assembly; a control without one keeps its text.
+        /// </summary>
+        public static void SetControlsText(Control container) =>
+            SetControlsText(container, container.GetType().Assembly);
+
+        private static void SetControlsText(Control control, Assembly assembly)
+        {
+            control.Text = GetString(assembly, control.Name, control.Text);
+            foreach (Control child in control.Controls)
+            {
+                SetControlsText(child, assembly);
+            }
+        }
+    }
+}

@@ -1,0 +1,5 @@
+namespace TorraDor.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement
+{
+}

@@ -1,0 +1,5 @@
+namespace TorraDor.GeometryAnalyzer.Models;
+
+public class CutInfo
+{
+}

@@ -1,0 +1,8 @@
+namespace TorraDor.Revit.FramingDimensioning.BusinessLogic.Measure.Enums
+{
+    public enum MeasurementCategory
+    {
+        None,
+        Sloped
+    }
+}
