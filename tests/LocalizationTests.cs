@@ -26,6 +26,7 @@ namespace TorraDor.Tests
             Localization.Language = "ru";
             Assert.Equal("Прочее", SmartBrowserMui.GetString("labelOther", "Other"));
             Assert.Equal("Other", SmartBrowserMui.GetString("unknownCode", "Other"));
+            Assert.Equal("Готово", Localization.GetString("okButton", "OK"));
 
             Localization.Language = "de";
             Assert.Equal("Other", SmartBrowserMui.GetString("labelOther", "Other"));
