@@ -16,12 +16,17 @@ namespace TorraDor.Revit.FramingDimensioning.BusinessLogic.Comparers.Equality
 
         public int GetHashCode(XYZ vector)
         {
-            // The unit vector is turned so that its first non-zero coordinate is positive, so
-            // opposite vectors hash alike; rounding lets nearly equal directions meet.
+            // The rounded unit vector is turned so that its first non-zero coordinate is positive,
+            // so opposite vectors hash alike.
             var unit = vector.Normalize();
-            if (Math.Round(unit.X, 6) < 0 || Math.Round(unit.X, 6) == 0 && (Math.Round(unit.Y, 6) < 0 || Math.Round(unit.Y, 6) == 0 && unit.Z < 0))
-                unit = unit * -1;
-            return (Math.Round(unit.X, 6) + 0.0, Math.Round(unit.Y, 6) + 0.0, Math.Round(unit.Z, 6) + 0.0).GetHashCode();
+            double x = Math.Round(unit.X, 6), y = Math.Round(unit.Y, 6), z = Math.Round(unit.Z, 6);
+            if (x < 0 || x == 0 && (y < 0 || y == 0 && z < 0))
+            {
+                x = -x;
+                y = -y;
+                z = -z;
+            }
+            return (x, y, z).GetHashCode();
         }
     }
 }
