@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.Globalization;
 using System.Reflection;
 using System.Resources;
@@ -12,6 +13,12 @@ namespace Ac.Mui
     /// </summary>
     public static class Localization
     {
+        /// <summary>
+        /// One manager per assembly, which keeps the strings it has read for each language.
+        /// </summary>
+        private static readonly ConcurrentDictionary<Assembly, ResourceManager> Managers =
+            new ConcurrentDictionary<Assembly, ResourceManager>();
+
         public static string Language { get; set; } = "en";
 
         /// <summary>
@@ -19,7 +26,7 @@ namespace Ac.Mui
         /// </summary>
         public static string GetString(Assembly assembly, string mlCode, string defaultValue = "")
         {
-            var strings = new ResourceManager(assembly.GetName().Name + ".Strings", assembly)
+            var strings = Managers.GetOrAdd(assembly, a => new ResourceManager(a.GetName().Name + ".Strings", a))
                 .GetResourceSet(new CultureInfo(Language), true, false);
             return strings?.GetString(mlCode) ?? defaultValue;
         }
