@@ -39,9 +39,9 @@ namespace TorraDor.BimTreeCore.UI.Grouping
             viewModel.CloseView(true);
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
-            DialogResult = b;
+            DialogResult = dialogResult;
             ((Wpf.Extensions.Base.ViewModelBase)this.DataContext).Close -= CloseView;
             Close();
         }

@@ -19,13 +19,13 @@ namespace TorraDor.Revit.FramingDimensioning.Common.Factories
 
         public Schema Create<T>(Guid id)
         {
-            var b = new SchemaBuilder(id);
-            b.SetReadAccessLevel(AccessLevel.Public);
-            b.SetWriteAccessLevel(AccessLevel.Public);
-            b.SetSchemaName(_name);
+            var builder = new SchemaBuilder(id);
+            builder.SetReadAccessLevel(AccessLevel.Public);
+            builder.SetWriteAccessLevel(AccessLevel.Public);
+            builder.SetSchemaName(_name);
             // The single map field is called "name", is keyed by Guid and holds values of type T.
-            b.AddMapField("name", typeof(Guid), typeof(T));
-            return b.Finish();
+            builder.AddMapField("name", typeof(Guid), typeof(T));
+            return builder.Finish();
         }
     }
 }

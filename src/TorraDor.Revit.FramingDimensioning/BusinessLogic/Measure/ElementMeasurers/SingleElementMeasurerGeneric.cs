@@ -32,30 +32,30 @@ namespace TorraDor.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
         public IEnumerable<Dimension> Measure(Element item)
         {
             // Stays null when the item is null, so callers get null rather than an empty list.
-            IList<Dimension> t = null;
+            IList<Dimension> dimensions = null;
 
             if (item != null)
             {
-                ElementMeasurerGeneric em = null;
+                ElementMeasurerGeneric measurer = null;
 
                 // The view is wrapped in a provider only when given; otherwise the measurer falls
                 // back to its own default view.
                 if (_view != null)
                 {
-                    em = new ElementMeasurerGeneric(_docH.UiDoc, new QuickProvider<Autodesk.Revit.DB.View>(_view));
+                    measurer = new ElementMeasurerGeneric(_docH.UiDoc, new QuickProvider<Autodesk.Revit.DB.View>(_view));
                 }
                 else
                 {
-                    em = new ElementMeasurerGeneric(_docH.UiDoc);
+                    measurer = new ElementMeasurerGeneric(_docH.UiDoc);
                 }
 
                 // The style is looked up by the rule's dimension type id before measuring, so
                 // every dimension made uses that style.
-                em.Dimensioner.DimensionType = _dimensionTypeProvider.GetDimensionType(_measurementRule.DimensionType.Id);
+                measurer.Dimensioner.DimensionType = _dimensionTypeProvider.GetDimensionType(_measurementRule.DimensionType.Id);
 
-                t = em.MeasureElement(item, _measurementRule, _view);
+                dimensions = measurer.MeasureElement(item, _measurementRule, _view);
             }
-            return t;
+            return dimensions;
         }
     }
 }
